@@ -278,17 +278,5 @@ namespace B3M_Manager
             if (this.textBox.SelectedText != string.Empty) { Clipboard.SetText(this.textBox.SelectedText); }
             else { Clipboard.SetText(this.textBox.Text); }
         }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && this.components != null)
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

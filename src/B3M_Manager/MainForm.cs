@@ -7,7 +7,6 @@ using B3MLib;
 using Extensions;
 using Extensions.Collections;
 using Extensions.Converter;
-using Extensions.Windows.Forms.Controls;
 
 namespace B3M_Manager
 {
@@ -17,7 +16,7 @@ namespace B3M_Manager
 
         #region POSITION
 
-        private void desPosNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void desPosNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             posTrackBar.Scroll -= new EventHandler(posTrackBar_Scroll);
             b3m.DesiredPosition = (short)desPosNumericUpDownEx.Value;
@@ -74,12 +73,12 @@ namespace B3M_Manager
             posTrackBar.Scroll += new EventHandler(posTrackBar_Scroll);
         }
 
-        private void curPosNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void curPosNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             this.b3m.CurrentPosition = (short)this.curPosNumericUpDownEx.Value;
         }
 
-        private void prevPosNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void prevPosNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             this.b3m.PreviousPosition = (short)this.prevPosNumericUpDownEx.Value;
         }
@@ -87,7 +86,7 @@ namespace B3M_Manager
 
         #region VELOCITY
 
-        private void desVelNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void desVelNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.DesiredVelocity = (short)desVelNumericUpDownEx.Value;
             if (WriteCommand(48, b3m[48, 2]))
@@ -100,12 +99,12 @@ namespace B3M_Manager
             }
         }
 
-        private void curVelNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void curVelNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             this.b3m.CurrentVelocity = (short)this.curVelNumericUpDownEx.Value;
         }
 
-        private void prevVelNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void prevVelNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             this.b3m.PreviousVeloicity = (short)this.prevVelNumericUpDownEx.Value;
         }
@@ -113,24 +112,24 @@ namespace B3M_Manager
 
         #region TIME
 
-        private void desTimeNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void desTimeNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.DesiredTime = (ushort)desTimeNumericUpDownEx.Value;
         }
 
-        private void curTimeNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void curTimeNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.RunningTime = (ushort)curTimeNumericUpDownEx.Value;
         }
 
-        private void workTimeNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void workTimeNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             this.b3m.WorkingTime = (ushort)this.workTimeNumericUpDownEx.Value;
         }
         #endregion
         #region TORQUE
 
-        private void desTorqueNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void desTorqueNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.DesiredTorque = (short)desTorqueNumericUpDownEx.Value;
             ByteList tempList = new ByteList();
@@ -145,13 +144,13 @@ namespace B3M_Manager
         }
         #endregion
         #region GAIN
-        private void gainPresetNoUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void gainPresetNoUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             this.b3m.GainPresetNo = (byte)gainPresetNoUpDownEx.Value;
         }
 
 
-        private void kp0NumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void kp0NumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             switch ((int)gainPresetNoUpDownEx.Value)
             {
@@ -162,7 +161,7 @@ namespace B3M_Manager
 
         }
 
-        private void kd0NumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void kd0NumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             switch ((int)gainPresetNoUpDownEx.Value)
             {
@@ -173,7 +172,7 @@ namespace B3M_Manager
 
         }
 
-        private void ki0NumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void ki0NumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             switch ((int)gainPresetNoUpDownEx.Value)
             {
@@ -183,7 +182,7 @@ namespace B3M_Manager
             }
         }
 
-        private void staticFrictionNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void staticFrictionNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             switch ((int)gainPresetNoUpDownEx.Value)
             {
@@ -193,7 +192,7 @@ namespace B3M_Manager
             }
         }
 
-        private void dynamicFrictionNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void dynamicFrictionNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             switch ((int)gainPresetNoUpDownEx.Value)
             {
@@ -216,7 +215,7 @@ namespace B3M_Manager
             }
         }
 
-        private void pwmFreqNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void pwmFreqNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.PwmFrequency = (ushort)pwmFreqNumericUpDownEx.Value;
         }
@@ -233,52 +232,52 @@ namespace B3M_Manager
             }
         }
 
-        private void modelNumberCaseUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void modelNumberCaseUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.ModelNumberCase = (byte)modelNumberCaseUpDownEx.Value;
         }
 
-        private void modelNumberTorqueUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void modelNumberTorqueUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.ModelNumberTorque = (byte)modelNumberTorqueUpDownEx.Value;
         }
 
-        private void modelVersionNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void modelVersionNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.ModelNumberVersion = (byte)modelNumberVersionUpDownEx.Value;
         }
 
-        private void modelNumberVoltageClassUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void modelNumberVoltageClassUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.ModelNumberVoltageClass = (byte)modelNumberVoltageClassUpDownEx.Value;
         }
 
-        private void modelTypeDeviceUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void modelTypeDeviceUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.ModelTypeDevice = (byte)modelTypeDeviceUpDownEx.Value;
         }
 
-        private void modelTypeMotorUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void modelTypeMotorUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.ModelTypeMotor = (byte)modelTypeMotorUpDownEx.Value;
         }
 
-        private void fwMajorNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void fwMajorNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.FwVersionMajor = (byte)fwMajorNumericUpDownEx.Value;
         }
 
-        private void fwMinorNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void fwMinorNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.FwVersionMinor = (byte)fwMinorNumericUpDownEx.Value;
         }
 
-        private void fwRevisionNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void fwRevisionNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.FwVersionRevision = (byte)fwRevisionNumericUpDownEx.Value;
         }
 
-        private void fwBuildNumericUpDownEx_ValueChanged(object sender, Extensions.Windows.Forms.Controls.TNumericValueEventArgs e)
+        private void fwBuildNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.FwVersionBuild = (byte)fwBuildNumericUpDownEx.Value;
         }

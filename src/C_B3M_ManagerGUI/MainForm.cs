@@ -12,7 +12,6 @@ namespace B3M_Manager
 {
 	public partial class MainForm : Form
 	{
-		private System.ComponentModel.IContainer components;
 		private StatusStrip statusStrip1;
 		private ToolStripStatusLabel statusLabel;
 		private ToolStrip toolStrip1;
