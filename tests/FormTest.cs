@@ -21,6 +21,7 @@ namespace B3M_Manager.Tests
         protected const string Port = "/dev/ttyUSB9";
         private readonly Process servo;
         private readonly System.ComponentModel.Container timers = new System.ComponentModel.Container();
+        private string fileName;
         protected readonly MainForm form;
 
         protected FormTest()
@@ -33,6 +34,9 @@ namespace B3M_Manager.Tests
             this.form = new MainForm();
             this.form.Show();
             Application.DoEvents();
+            var timer = new System.Windows.Forms.Timer(this.timers) { Interval = 100 };
+            timer.Tick += (sender, e) => this.AnswerDialogs();
+            timer.Start();
         }
 
         public void Dispose()
@@ -125,20 +129,24 @@ namespace B3M_Manager.Tests
         }
 
         /// <summary>
-        /// Answers the next dialog as a user would: types fileName, if any, and presses its first button.
+        /// The file name that the next file dialog is answered with.
         /// </summary>
-        protected void Answer(string fileName = null)
+        protected void Answer(string fileName)
         {
-            var timer = new System.Windows.Forms.Timer(this.timers) { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is MainForm) && f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                if (fileName != null) dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = fileName;
-                dialog.Controls.OfType<Button>().First(b => new[] { "OK", "Open", "Save" }.Contains(b.Text)).PerformClick();
-            };
-            timer.Start();
+            this.fileName = fileName;
+        }
+
+        /// <summary>
+        /// Answers an open dialog as a user would: types the file name into a file dialog, then presses OK, Yes, Open or Save.
+        /// </summary>
+        private void AnswerDialogs()
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is MainForm) && f.Visible);
+            if (dialog == null) return;
+            ComboBox name = dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).FirstOrDefault();
+            if (name != null) name.Text = this.fileName;
+            Button button = dialog.Controls.OfType<Button>().First(b => new[] { "OK", "Yes", "Open", "Save" }.Contains(b.Text));
+            dialog.BeginInvoke((Action)button.PerformClick);
         }
     }
 }

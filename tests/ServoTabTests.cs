@@ -219,7 +219,6 @@ namespace B3M_Manager.Tests
             Assert.Equal("Writing Done. (Offsets)", this.Status);
             Assert.Equal(-300, this.ServoInt16(0xB2));
             Assert.Equal(-5, this.ServoInt16(0xB0));
-            this.Answer();
             this.Click("offsetClearButton");
             Assert.Equal("0", list.Items[1].SubItems[1].Text);
             Assert.Equal(new byte[72], this.Servo(0xB0, 72));
