@@ -45,6 +45,7 @@ namespace B3M_Manager.Tests
             this.form.Dispose();
             this.servo.Kill();
             this.servo.WaitForExit();
+            File.Delete(Port);
         }
 
         protected T Get<T>(string name)
