@@ -20,15 +20,16 @@ rom = bytearray(ram)
 
 
 def reply(command, option, data=b''):
-    packet = bytes([5 + len(data), command | 0x80, ram[0x9D + (option & 0x7F) % 5], ram[0]]) + data
+    status = 0x9D + (option & 0x7F) % 5
+    packet = bytes([5 + len(data), command | 0x80, ram[status], ram[0]]) + data
     if option & 0x80:
-        ram[0x9D + (option & 0x7F) % 5] = 0
+        ram[status] = 0
     return packet + bytes([sum(packet) & 0xFF])
 
 
 def handle(p):
     """The reply to one whole packet p, or None."""
-    command, option, mine = p[1], p[2], p[3] == ram[0]
+    command, option, mine, addressed = p[1], p[2], p[3] == ram[0], p[3] in (ram[0], 0xFF)
     if command == 0x03:
         address, length = p[4], p[5]
         return reply(command, option, bytes((ram + bytes(256))[address:address + length])) if mine else None
@@ -42,12 +43,12 @@ def handle(p):
                 if address <= 0x2A < address + len(data):
                     ram[0x2C:0x2E] = ram[0x2A:0x2C]
         return reply(command, option) if mine and count == 1 else None
-    if command == 0x06 and p[3] in (ram[0], 0xFF):
+    if command == 0x06 and addressed:
         ram[0x2A:0x2C] = ram[0x2C:0x2E] = p[4:6]
         return reply(command, option, bytes(ram[0x2C:0x2E])) if mine else None
-    if command in (0x01, 0x05) and p[3] in (ram[0], 0xFF):
+    if command in (0x01, 0x05) and addressed:
         ram[:] = rom
-    elif command == 0x02 and p[3] in (ram[0], 0xFF):
+    elif command == 0x02 and addressed:
         rom[:] = ram
     return reply(command, option) if mine and command in (0x01, 0x02) else None
 
