@@ -1,10 +1,11 @@
 // Stand-in for Microsoft.VisualBasic.FileIO.TextFieldParser, which Debian's Mono does not ship
 // (no Microsoft.VisualBasic.dll). Compiled into the program; only the members the form calls.
-// It reads a text file's lines and splits each line at the delimiters, quoted fields or not.
+// It reads a text file's lines, blank ones skipped, and splits each line at the delimiters, quoted fields or not.
 namespace Microsoft.VisualBasic.FileIO
 {
     using System.Collections.Generic;
     using System.IO;
+    using System.Linq;
     using System.Text;
 
     public enum FieldType
@@ -19,7 +20,7 @@ namespace Microsoft.VisualBasic.FileIO
 
         public TextFieldParser(string path, Encoding encoding)
         {
-            this.lines = new Queue<string>(File.ReadAllLines(path, encoding));
+            this.lines = new Queue<string>(File.ReadAllLines(path, encoding).Where(line => line.Trim().Length > 0));
         }
 
         public FieldType TextFieldType { get; set; }

@@ -5,9 +5,10 @@ packets on its own memory image. It replies only to its own ID (not to broadcast
 packet whose SUM is wrong); Read returns its memory, Write changes it, Save keeps RAM as its ROM
 image, Load and Reset restore RAM from it; a Position command, or a write of DesiredPosition,
 moves CurrentPosition there at once. A reply's STATUS is the status byte OPTION selects
-(0x9D + OPTION), cleared after the reply when OPTION has 0x80.
+(0x9D + OPTION), cleared after the reply when OPTION has 0x80. A packet that stops short of its
+SIZE is dropped once the line is idle for 0.1 s.
 """
-import os, struct, sys, tty
+import os, select, struct, sys, tty
 
 ram = bytearray(256)
 struct.pack_into('<BI', ram, 0x00, 0, 1500000)         # ID, baud rate
@@ -61,6 +62,9 @@ def main(path):
     os.symlink(os.ttyname(slave), path)
     buffer = b''
     while True:
+        if not select.select([master], [], [], 0.1)[0]:
+            buffer = b''
+            continue
         buffer += os.read(master, 4096)
         while len(buffer) >= 5 and len(buffer) >= buffer[0]:
             packet, buffer = buffer[:buffer[0]], buffer[buffer[0]:]

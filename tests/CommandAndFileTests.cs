@@ -19,6 +19,7 @@ namespace B3M_Manager.Tests
             list.Items[35].SubItems[1].Text = "345";
             this.Answer(path);
             this.Click("menuSaveCalibration");
+            File.WriteAllText(path, File.ReadAllText(path).Replace("\"0\",", "\r\n\"0\","));
             this.SetValue("offsetCenterNumericUpDownEx", 0);
             list.Items[0].SubItems[1].Text = list.Items[35].SubItems[1].Text = "-";
             this.Answer(path);
