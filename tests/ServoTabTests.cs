@@ -108,18 +108,20 @@ namespace B3M_Manager.Tests
             this.SetValue("gainPresetNoUpDownEx", 1);
             this.SetValue("kp0NumericUpDownEx", 1000);
             this.SetValue("kd0NumericUpDownEx", 2000);
-            this.SetValue("ki0NumericUpDownEx", 70000);
-            this.SetValue("staticFrictionNumericUpDownEx", 40);
+            this.SetValue("ki0NumericUpDownEx", 4000000000);
+            this.SetValue("staticFrictionNumericUpDownEx", 40000);
             this.SetValue("dynamicFrictionNumericUpDownEx", 50);
             this.Click("gainWriteButton");
             Assert.Equal("Writing Done. (Gains)", this.Status);
-            Assert.Equal(new byte[] { 0xE8, 3, 0, 0, 0xD0, 7, 0, 0, 0x70, 0x11, 1, 0, 40, 0, 50, 0 }, this.Servo(0x6E, 16));
+            Assert.Equal(new byte[] { 0xE8, 3, 0, 0, 0xD0, 7, 0, 0, 0x00, 0x28, 0x6B, 0xEE, 0x40, 0x9C, 50, 0 }, this.Servo(0x6E, 16));
             Assert.Equal(new byte[16], this.Servo(0x5E, 16));
             this.SetValue("kp0NumericUpDownEx", 0);
             this.SetValue("ki0NumericUpDownEx", 0);
+            this.SetValue("staticFrictionNumericUpDownEx", 0);
             this.Click("gainReadButton");
             Assert.Equal(1000, this.Get<NumericUpDownEx>("kp0NumericUpDownEx").Value);
-            Assert.Equal(70000, this.Get<NumericUpDownEx>("ki0NumericUpDownEx").Value);
+            Assert.Equal(4000000000, this.Get<NumericUpDownEx>("ki0NumericUpDownEx").Value);
+            Assert.Equal(40000, this.Get<NumericUpDownEx>("staticFrictionNumericUpDownEx").Value);
             this.Click("writePresetNoButton");
             Assert.Equal("Writing Done. (Gain Preset No.)", this.Status);
             Assert.Equal(new byte[] { 1 }, this.Servo(0x5C, 1));
@@ -179,6 +181,17 @@ namespace B3M_Manager.Tests
             this.Click("servoOptCloneRadioButton");
             this.Click("servoModeButton");
             Assert.Equal(new byte[] { 0x00, 0x42, 0x00 }, this.Servo(0x27, 3));
+
+            // firmware 1.1.0.5 keeps its options in ServoMode, not in ServoOption
+            this.SetServo(0x27, 0x40, 0x82);
+            this.SetServo(0xAA, 5, 0, 1, 1);
+            this.Click("readAllButton");
+            Assert.True(this.Get<CheckBox>("servoOptReverseCheckBox").Checked);
+            this.Click("controlSpeedRadioButton");
+            Assert.Equal(0x86, this.Get<NumericUpDown>("TorqueOnUpDown").Value);
+            Assert.Equal(0, this.Get<NumericUpDown>("optModeNumericUpDown").Value);
+            this.Click("servoModeButton");
+            Assert.Equal(new byte[] { 0x40, 0x86 }, this.Servo(0x27, 2));
         }
 
         [Fact]
@@ -238,6 +251,11 @@ namespace B3M_Manager.Tests
             this.SetServo(0x50, 0xE8, 0x03);
             Raise(list, "OnDoubleClick");
             Assert.Equal("210", list.Items[9].SubItems[1].Text);
+            list.Items[9].Selected = false;
+            list.Items[35].Selected = true;
+            this.SetServo(0x50, 0x8E, 0x0F);
+            Raise(list, "OnDoubleClick");
+            Assert.Equal("1", list.Items[35].SubItems[1].Text);
         }
     }
 }

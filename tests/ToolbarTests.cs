@@ -52,6 +52,7 @@ namespace B3M_Manager.Tests
         public void ReadAllShowsTheServoOnEveryTab()
         {
             this.Connect();
+            this.SetServo(0x3E, 0, 0, 0, 2);
             this.Click("readAllButton");
             Assert.Equal("Reading Done.", this.Status);
             Assert.StartsWith("> 07,03,00,00,00,FA,04" + System.Environment.NewLine + "< FF,83,00,00,00,60,E3,16,00,", this.Log);
@@ -63,6 +64,7 @@ namespace B3M_Manager.Tests
             Assert.Equal(0x53, this.Get<NumericUpDownEx>("modelTypeDeviceUpDownEx").Value);
             Assert.Equal("Normal", this.Get<ComboBox>("trajSelectBox").Text);
             Assert.Equal("0", this.Get<ListView>("offsetListView").Items[35].SubItems[1].Text);
+            Assert.Equal(0x02000000, this.Get<NumericUpDownEx>("sysClockNumericUpDownEx").Value);
         }
 
         [Fact]
@@ -78,14 +80,20 @@ namespace B3M_Manager.Tests
             string path = Path.Combine(Path.GetTempPath(), "b3m-test.xml");
             this.SetValue("posMinNumericUpDownEx", -1234);
             this.SetValue("kp0NumericUpDownEx", 4000000000);
+            this.SetValue("desTorqueNumericUpDownEx", 200);
             this.Answer(path);
             this.Click("menuSaveInitial");
             this.SetValue("posMinNumericUpDownEx", 0);
             this.SetValue("kp0NumericUpDownEx", 0);
+            this.SetValue("desTorqueNumericUpDownEx", 0);
+            this.Connect();
             this.Answer(path);
             this.Click("menuLoadInitial");
             Assert.Equal(-1234, this.Get<NumericUpDownEx>("posMinNumericUpDownEx").Value);
             Assert.Equal(4000000000, this.Get<NumericUpDownEx>("kp0NumericUpDownEx").Value);
+            // opening a file shows the desired torque but does not command it
+            Assert.Equal(200, this.Get<NumericUpDownEx>("desTorqueNumericUpDownEx").Value);
+            Assert.Equal(0, this.ServoInt16(0x3C));
             File.Delete(path);
         }
 

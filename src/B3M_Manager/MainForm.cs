@@ -368,7 +368,7 @@ namespace B3M_Manager
         {
             SetOptions();
 
-            if (b3m.FwVersion >= 16777473)
+            if (b3m.FwVersion >= 0x01010100)
                 optModeNumericUpDown.Value = b3m.ServoOption;
 
             this.runModeNumericUpDown.Value = b3m.RunMode;
@@ -558,6 +558,8 @@ namespace B3M_Manager
             if (tempVal == -180 && ang > 0) ang -= 360;
 
             tempVal -= ang;
+            if (tempVal > 180) tempVal -= 360;
+            if (tempVal <= -180) tempVal += 360;
             tempVal *= 100;
             tempVal = Math.Floor(tempVal);
             selItem.SubItems[1].Text = tempVal.ToString();

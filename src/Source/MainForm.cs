@@ -68,7 +68,9 @@ namespace B3M_Manager
             this.desTimeNumericUpDownEx.Value = b3m.DesiredTime;
             this.curTimeNumericUpDownEx.Value = b3m.RunningTime;
             this.workTimeNumericUpDownEx.Value = b3m.WorkingTime;
+            this.desTorqueNumericUpDownEx.DoEvent = false;
             this.desTorqueNumericUpDownEx.Value = b3m.DesiredTorque;
+            this.desTorqueNumericUpDownEx.DoEvent = true;
             this.gainPresetNoUpDownEx.Value = b3m.GainPresetNo;
             switch (b3m.GainPresetNo)
             {
@@ -187,7 +189,7 @@ namespace B3M_Manager
 
             this.servoOptNormalRadioButton.CheckedChanged -= new EventHandler(runModeRadioButton_Click);
             this.servoOptCloneRadioButton.CheckedChanged -= new EventHandler(runModeRadioButton_Click);
-            if (b3m.FwVersion < 0x01010001)
+            if (b3m.FwVersion < 0x01010100)
             {
                 if ((b3m.ServoMode & (0x40)) == (0x40)) this.servoOptCloneRadioButton.Checked = true;
                 else this.servoOptNormalRadioButton.Checked = true;
@@ -571,11 +573,11 @@ namespace B3M_Manager
             {
                 try
                 {
-                    this.kp0NumericUpDownEx.Value = (int)ByteConverter.ByteArrayToInt32(response[4], response[5], response[6], response[7]);
-                    this.kd0NumericUpDownEx.Value = (int)ByteConverter.ByteArrayToInt32(response[8], response[9], response[10], response[11]);
-                    this.ki0NumericUpDownEx.Value = (int)ByteConverter.ByteArrayToInt32(response[12], response[13], response[14], response[15]);
-                    this.staticFrictionNumericUpDownEx.Value = (short)ByteConverter.ByteArrayToInt16(response[16], response[17]);
-                    this.dynamicFrictionNumericUpDownEx.Value = (short)ByteConverter.ByteArrayToInt16(response[18], response[19]);
+                    this.kp0NumericUpDownEx.Value = (uint)ByteConverter.ByteArrayToInt32(response[4], response[5], response[6], response[7]);
+                    this.kd0NumericUpDownEx.Value = (uint)ByteConverter.ByteArrayToInt32(response[8], response[9], response[10], response[11]);
+                    this.ki0NumericUpDownEx.Value = (uint)ByteConverter.ByteArrayToInt32(response[12], response[13], response[14], response[15]);
+                    this.staticFrictionNumericUpDownEx.Value = (ushort)ByteConverter.ByteArrayToInt16(response[16], response[17]);
+                    this.dynamicFrictionNumericUpDownEx.Value = (ushort)ByteConverter.ByteArrayToInt16(response[18], response[19]);
 
                     this.logTextBox.AppendText("> " + cmd.CommaText + System.Environment.NewLine);
                     cmd.Bytes = response;

@@ -2221,7 +2221,7 @@ namespace B3M_Manager
             this.sysClockNumericUpDownEx.LabelText = "System Clock";
             this.sysClockNumericUpDownEx.Location = new System.Drawing.Point(6, 18);
             this.sysClockNumericUpDownEx.Maximum = new decimal(new int[] {
-            16777216,
+            -1,
             0,
             0,
             0});
