@@ -2077,7 +2077,7 @@ namespace B3M_Manager
             this.pwmFreqWritebutton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.toolTip.SetToolTip(this.pwmFreqWritebutton, "Write PWM Frequency");
             this.pwmFreqWritebutton.UseVisualStyleBackColor = true;
-            this.pwmFreqWritebutton.Click += new System.EventHandler(this.pwmDutyWritebutton_Click);
+            this.pwmFreqWritebutton.Click += new System.EventHandler(this.pwmFreqWritebutton_Click);
             // 
             // samplingTimeNumericUpDownEx
             // 

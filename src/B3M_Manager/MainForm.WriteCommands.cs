@@ -220,7 +220,7 @@ namespace B3M_Manager
             b3m.PwmFrequency = (ushort)pwmFreqNumericUpDownEx.Value;
         }
 
-        private void pwmDutyWritebutton_Click(object sender, EventArgs e)
+        private void pwmFreqWritebutton_Click(object sender, EventArgs e)
         {
             if (WriteCommand(78, b3m[78, 2]))
             {
