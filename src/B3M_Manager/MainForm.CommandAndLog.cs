@@ -18,20 +18,19 @@ namespace B3M_Manager
         private void writeButton_Click(object sender, EventArgs e)
         {
             // Write
-            var m = new ByteList();
-            var d = new ByteList();
-            var l = new StringList();
-            m.Add(this.b3m.ID);
-            d.CommaText = this.dataTextBox.Text;
-            m.AddRange(d.Bytes);
+            var body = new ByteList();
+            var data = new ByteList();
+            body.Add(this.b3m.ID);
+            data.CommaText = this.dataTextBox.Text;
+            body.AddRange(data.Bytes);
 
             byte address;
             try { address = (byte)this.addressNumericUpDown.Value; }
             catch { this.statusLabel.Text = "Wrong Address"; return; }
 
-            var t = new ByteList();
-            t.Bytes = B3MLib.B3MLib.Write(GetOption(), address, 0x01, m.Bytes);
-            this.txTextBox.Text = t.CommaText;
+            var packet = new ByteList();
+            packet.Bytes = B3MLib.B3MLib.Write(GetOption(), address, 0x01, body.Bytes);
+            this.txTextBox.Text = packet.CommaText;
         }
 
         /// <summary>

@@ -132,7 +132,6 @@ namespace B3M_Manager
         private void desTorqueNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
             b3m.DesiredTorque = (short)desTorqueNumericUpDownEx.Value;
-            ByteList tempList = new ByteList();
             if (WriteCommand(60, b3m[60, 2]))
             {
                 statusLabel.Text = "Writing Done. (Write Desired Torque)";
@@ -394,7 +393,7 @@ namespace B3M_Manager
         }
         private void SetOptions()
         {
-            byte _toncheck = b3m.RunMode;
+            byte runMode = b3m.RunMode;
             
             b3m.ServoMode = 0x00;
             if (this.runModeNormalRadioButton.Checked == true)
@@ -459,15 +458,15 @@ namespace B3M_Manager
                     b3m.ServoOption |= (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_REVERSE;
                 }
             }
-            b3m.RunMode = _toncheck;
+            b3m.RunMode = runMode;
 
         }
 
         private void trajSelectBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (trajSelectBox.SelectedIndex == -1) return;
-            byte _i = (byte)Enum.Parse(typeof(B3MLib.B3MLib.TrajectoryTypes), trajSelectBox.Text, false);
-            b3m.RunMode = _i;
+            byte trajectory = (byte)Enum.Parse(typeof(B3MLib.B3MLib.TrajectoryTypes), trajSelectBox.Text, false);
+            b3m.RunMode = trajectory;
             runModeNumericUpDown.Value = b3m.RunMode;
             TorqueOnUpDown.Value = b3m.TorqueOn;
         }
@@ -504,8 +503,8 @@ namespace B3M_Manager
             ListViewItem selItem = offsetListView.Items[offsetListView.SelectedIndices[0]];
             try
             {
-                int unused = int.Parse(selItem.SubItems[0].Text);
-                sbyte unused2 = sbyte.Parse(selItem.SubItems[1].Text);
+                int.Parse(selItem.SubItems[0].Text);
+                sbyte.Parse(selItem.SubItems[1].Text);
 
             }
             catch
@@ -570,7 +569,7 @@ namespace B3M_Manager
         {
             try
             {
-                int _i = offsetListView.SelectedIndices[0];
+                int index = offsetListView.SelectedIndices[0];
             }
             catch
             {
@@ -589,8 +588,6 @@ namespace B3M_Manager
 
         private void readCalibrationButton_Click(object sender, EventArgs e)
         {
-            List<byte> datalist = new List<byte>();
-
             ByteList sendByteList = new ByteList();
             byte[] rxBytes = new byte[0x4D]; //77 byte
             sendByteList.Bytes = B3MLib.B3MLib.Read(0, 0xB0, 72, b3m.ID);
@@ -604,9 +601,9 @@ namespace B3M_Manager
                 for (int i = 0; i < 36; i++)
                 {
                     int idx = i * 2 + 4;
-                    int dpos = (short)ByteConverter.ByteArrayToInt16(new byte[] { rxBytes[idx], rxBytes[idx + 1] });
+                    int offset = (short)ByteConverter.ByteArrayToInt16(new byte[] { rxBytes[idx], rxBytes[idx + 1] });
 
-                    offsetListView.Items[i].SubItems[1].Text = dpos.ToString();
+                    offsetListView.Items[i].SubItems[1].Text = offset.ToString();
                 }
                 offsetListView.EndUpdate();
             }
@@ -621,8 +618,8 @@ namespace B3M_Manager
             List<byte> datalist = new List<byte>();
             for (int i = 0; i < 36; i++)
             {
-                int dpos = int.Parse(offsetListView.Items[i].SubItems[1].Text);
-                byte[] datas = ByteConverter.Int16ToByteArray(dpos);
+                int offset = int.Parse(offsetListView.Items[i].SubItems[1].Text);
+                byte[] datas = ByteConverter.Int16ToByteArray(offset);
                 datalist.Add(datas[0]);
                 datalist.Add(datas[1]);
             }

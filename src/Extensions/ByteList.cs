@@ -42,11 +42,4 @@ namespace Extensions.Collections
             get { return this.GetRange(start, count).ToArray(); }
         }
     }
-
-    /// <summary>
-    /// A list of strings.
-    /// </summary>
-    public class StringList : List<string>
-    {
-    }
 }
