@@ -279,7 +279,6 @@ namespace B3M_Manager
                 if (B3MLib.B3MLib.Synchronize(serialPort, cmd.Bytes))
                 {
                     this.logTextBox.AppendText("> " + cmd.CommaText + System.Environment.NewLine);
-                    cmd.Bytes = response;
                     this.statusLabel.Text = "Load success";
                 }
                 else
@@ -565,7 +564,7 @@ namespace B3M_Manager
             byte[] response = new byte[3 + 18];
 
             int offset = 16 * (int)this.gainPresetNoUpDownEx.Value;
-            cmd.Bytes = B3MLib.B3MLib.Read(GetOption(), (byte)((byte)Address.GAIN_0 + offset), (byte)16, b3m.ID);
+            cmd.Bytes = B3MLib.B3MLib.Read(GetOption(), (byte)((byte)Address.GAIN_0 + offset), 16, b3m.ID);
 
             statusLabel.Text = cmd.CommaText;
 
@@ -610,7 +609,7 @@ namespace B3M_Manager
         {
             ByteList cmd = new ByteList();
             byte[] response = new byte[3 + 4];
-            cmd.Bytes = B3MLib.B3MLib.Read(GetOption(), (byte)Address.POSITION_CUR, (byte)2, b3m.ID);
+            cmd.Bytes = B3MLib.B3MLib.Read(GetOption(), (byte)Address.POSITION_CUR, 2, b3m.ID);
 
             statusLabel.Text = cmd.CommaText;
 
@@ -618,7 +617,7 @@ namespace B3M_Manager
             {
                 try
                 {
-                    this.curPosNumericUpDownEx.Value = (short)ByteConverter.ByteArrayToInt16(response[4], response[5]);
+                    this.curPosNumericUpDownEx.Value = ByteConverter.ByteArrayToInt16(response[4], response[5]);
 
                     this.logTextBox.AppendText("> " + cmd.CommaText + System.Environment.NewLine);
                     cmd.Bytes = response;

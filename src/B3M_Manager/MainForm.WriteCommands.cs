@@ -57,7 +57,7 @@ namespace B3M_Manager
                     {
                         if (B3MLib.B3MLib.Synchronize(serialPort, tempList.Bytes, ref dataBytes))
                         {
-                            dpos = (short)ByteConverter.ByteArrayToInt16(new byte[] { dataBytes[4], dataBytes[5] });
+                            dpos = ByteConverter.ByteArrayToInt16(new byte[] { dataBytes[4], dataBytes[5] });
                             curPosNumericUpDownEx.Value = dpos;
                             logTextBox.AppendText("> " + tempList.CommaText + Environment.NewLine);
                             tempList.Bytes = dataBytes;
@@ -537,7 +537,7 @@ namespace B3M_Manager
             {
                 try
                 {
-                    ang = (short)ByteConverter.ByteArrayToInt16(new byte[] { rxBytes[4], rxBytes[5] });
+                    ang = ByteConverter.ByteArrayToInt16(new byte[] { rxBytes[4], rxBytes[5] });
                     ang -= offsetCenterNumericUpDownEx.Value;
                 }
                 catch
@@ -601,7 +601,7 @@ namespace B3M_Manager
                 for (int i = 0; i < 36; i++)
                 {
                     int idx = i * 2 + 4;
-                    int offset = (short)ByteConverter.ByteArrayToInt16(new byte[] { rxBytes[idx], rxBytes[idx + 1] });
+                    int offset = ByteConverter.ByteArrayToInt16(new byte[] { rxBytes[idx], rxBytes[idx + 1] });
 
                     offsetListView.Items[i].SubItems[1].Text = offset.ToString();
                 }
@@ -645,7 +645,7 @@ namespace B3M_Manager
             {
                 try
                 {
-                    offsetCenterNumericUpDownEx.Value = (short)ByteConverter.ByteArrayToInt16(new byte[] { recvBytes[4], recvBytes[5] });
+                    offsetCenterNumericUpDownEx.Value = ByteConverter.ByteArrayToInt16(new byte[] { recvBytes[4], recvBytes[5] });
                     logTextBox.AppendText("> " + sendByteList.CommaText + Environment.NewLine);
                     sendByteList.Bytes = recvBytes;
                     logTextBox.AppendText("< " + sendByteList.CommaText + Environment.NewLine);
@@ -666,7 +666,7 @@ namespace B3M_Manager
         {
             ByteList sendByteList = new ByteList();
             byte[] recvBytes = new byte[5];
-            sendByteList.Bytes = B3MLib.B3MLib.WriteSingle(GetOption(), 0xAE, b3m.ID, ByteConverter.Int16ToByteArray((int)(ushort)offsetCenterNumericUpDownEx.Value));
+            sendByteList.Bytes = B3MLib.B3MLib.WriteSingle(GetOption(), 0xAE, b3m.ID, ByteConverter.Int16ToByteArray((ushort)offsetCenterNumericUpDownEx.Value));
 
             statusLabel.Text = sendByteList.CommaText;
 
@@ -731,7 +731,6 @@ namespace B3M_Manager
             byte[] result = new byte[5 + length];
             if (B3MLib.B3MLib.Synchronize(serialPort, sendByteList.Bytes, ref result))
             {
-                sendByteList.Bytes = result;
                 return result;
             }
             else return null;
@@ -746,7 +745,6 @@ namespace B3M_Manager
             byte[] result = new byte[5];
             if (B3MLib.B3MLib.Synchronize(serialPort, sendByteList.Bytes, ref result))
             {
-                sendByteList.Bytes = result;
                 return result;
             }
             else return null;

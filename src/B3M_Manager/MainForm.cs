@@ -428,7 +428,7 @@ namespace B3M_Manager
 		{
 			ByteList data = new ByteList();
 			byte[] rx = new byte[255];
-			data.Bytes = B3MLib.B3MLib.Read(this.GetOption(), (byte)0, (byte)250, (byte)this.idNumericUpDownEx.Value);
+			data.Bytes = B3MLib.B3MLib.Read(this.GetOption(), 0, 250, (byte)this.idNumericUpDownEx.Value);
 			if (B3MLib.B3MLib.Synchronize(this.serialPort, data.Bytes, ref rx))
 			{
 				this.logTextBox.AppendText("> " + data.CommaText + Environment.NewLine);
