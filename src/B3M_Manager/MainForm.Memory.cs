@@ -177,32 +177,32 @@ namespace B3M_Manager
             ushort servo_mode = b3m.ServoMode;
             servo_mode &= (0x03);
             runModeNormalRadioButton.Checked = true;
-            if ((servo_mode & (0x02)) == (0x02)) this.runModeFreeRadioButton.Checked = true;
-            if ((servo_mode & (0x03)) == (0x03)) this.runModeHoldRadioButton.Checked = true;
+            if ((servo_mode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_RM_FREE) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_RM_FREE) this.runModeFreeRadioButton.Checked = true;
+            if ((servo_mode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_RM_HOLD) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_RM_HOLD) this.runModeHoldRadioButton.Checked = true;
 
             servo_mode = b3m.ServoMode;
             servo_mode &= (0x0C);
             controlPositionRadioButton.Checked = true;
-            if ((servo_mode & (0x04)) == (0x04)) this.controlSpeedRadioButton.Checked = true;
-            if ((servo_mode & (0x08)) == (0x08)) this.controlCurrentRadioButton.Checked = true;
-            if ((servo_mode & (0x0C)) == (0x0C)) this.controlFFowardButton.Checked = true;
+            if ((servo_mode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_CM_SPEED) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_CM_SPEED) this.controlSpeedRadioButton.Checked = true;
+            if ((servo_mode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_CM_TORQUE) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_CM_TORQUE) this.controlCurrentRadioButton.Checked = true;
+            if ((servo_mode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_CM_FF) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_CM_FF) this.controlFFowardButton.Checked = true;
 
             this.servoOptNormalRadioButton.CheckedChanged -= new EventHandler(runModeRadioButton_Click);
             this.servoOptCloneRadioButton.CheckedChanged -= new EventHandler(runModeRadioButton_Click);
             if (b3m.FwVersion < 0x01010100)
             {
-                if ((b3m.ServoMode & (0x40)) == (0x40)) this.servoOptCloneRadioButton.Checked = true;
+                if ((b3m.ServoMode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_CLONE) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_CLONE) this.servoOptCloneRadioButton.Checked = true;
                 else this.servoOptNormalRadioButton.Checked = true;
 
-                if ((b3m.ServoMode & (0x0080)) == (0x0080)) this.servoOptReverseCheckBox.Checked = true;
+                if ((b3m.ServoMode & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_REVERSE) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_REVERSE) this.servoOptReverseCheckBox.Checked = true;
                 else this.servoOptReverseCheckBox.Checked = false;
             }
             else
             {
-                if ((b3m.ServoOption & (0x40)) == (0x40)) this.servoOptCloneRadioButton.Checked = true;
+                if ((b3m.ServoOption & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_CLONE) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_CLONE) this.servoOptCloneRadioButton.Checked = true;
                 else this.servoOptNormalRadioButton.Checked = true;
 
-                if ((b3m.ServoOption & (0x0080)) == (0x0080)) this.servoOptReverseCheckBox.Checked = true;
+                if ((b3m.ServoOption & (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_REVERSE) == (byte)B3MLib.B3MLib.TrajectoryModeTypes.TMT_OP_REVERSE) this.servoOptReverseCheckBox.Checked = true;
                 else this.servoOptReverseCheckBox.Checked = false;
             }
             this.servoOptNormalRadioButton.CheckedChanged += new EventHandler(runModeRadioButton_Click);
@@ -210,19 +210,19 @@ namespace B3M_Manager
 
             switch (b3m.RunMode)
             {
-                case 0x00:
+                case (byte)B3MLib.B3MLib.TrajectoryTypes.Normal:
                     this.trajSelectBox.SelectedIndex = 0;
                     break;
-                case 0x01:
+                case (byte)B3MLib.B3MLib.TrajectoryTypes.Even:
                     this.trajSelectBox.SelectedIndex = 1;
                     break;
-                case 0x03:
+                case (byte)B3MLib.B3MLib.TrajectoryTypes.ThirdPoly:
                     this.trajSelectBox.SelectedIndex = 2;
                     break;
-                case 0x04:
+                case (byte)B3MLib.B3MLib.TrajectoryTypes.FourthPoly:
                     this.trajSelectBox.SelectedIndex = 3;
                     break;
-                case 0x05:
+                case (byte)B3MLib.B3MLib.TrajectoryTypes.FifthPoly:
                     this.trajSelectBox.SelectedIndex = 4;
                     break;
                 default:

@@ -24,7 +24,7 @@ namespace B3M_Manager
             ByteList tempList = new ByteList();
             if (desTimeNumericUpDownEx.Value == 0)
             {
-                if (WriteCommand(42, b3m[42, 2]))
+                if (WriteCommand((byte)Address.POSITION_DES, b3m[(int)Address.POSITION_DES, 2]))
                 {
                     statusLabel.Text = "Writing Done. (Write Desired Position)";
                 }
