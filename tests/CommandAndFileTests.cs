@@ -5,7 +5,7 @@ namespace B3M_Manager.Tests
     using Xunit;
 
     /// <summary>
-    /// Jobs 5, 26 and 27: the calibration files, the Command tab and the Log tab.
+    /// The calibration files, the Command tab and the Log tab.
     /// </summary>
     public class CommandAndFileTests : FormTest
     {

@@ -9,7 +9,7 @@ namespace B3M_Manager.Tests
     using B3M = B3MLib.B3MLib;
 
     /// <summary>
-    /// The rules the jobs rest on: B3MLib's packets, memory map and Synchronize, Extensions,
+    /// The rules the form rests on: B3MLib's packets, memory map and Synchronize, Extensions,
     /// StringComparer and NumericUpDownEx.
     /// </summary>
     public class LibraryTests : FormTest

@@ -4,7 +4,7 @@ namespace B3M_Manager.Tests
     using Xunit;
 
     /// <summary>
-    /// Jobs 11 to 25: the System, Servo Parameters, Motor Status, Options and Status and Calibration tabs.
+    /// The System, Servo Parameters, Motor Status, Options and Status and Calibration tabs.
     /// </summary>
     public class ServoTabTests : FormTest
     {

@@ -7,7 +7,7 @@ namespace B3M_Manager.Tests
     using Xunit;
 
     /// <summary>
-    /// Jobs 1 to 10: the toolbar, its menus and the Options group.
+    /// The toolbar, its menus and the Options group.
     /// </summary>
     public class ToolbarTests : FormTest
     {
