@@ -131,7 +131,7 @@ namespace B3MLib
         public short PreviousPosition { get { return (short)this.GetValue(0x2E, 2); } set { this.SetValue(0x2E, 2, value); } }
         public short DesiredVelocity { get { return (short)this.GetValue(0x30, 2); } set { this.SetValue(0x30, 2, value); } }
         public short CurrentVelocity { get { return (short)this.GetValue(0x32, 2); } set { this.SetValue(0x32, 2, value); } }
-        public short PreviousVeloicity { get { return (short)this.GetValue(0x34, 2); } set { this.SetValue(0x34, 2, value); } }
+        public short PreviousVelocity { get { return (short)this.GetValue(0x34, 2); } set { this.SetValue(0x34, 2, value); } }
         public ushort DesiredTime { get { return (ushort)this.GetValue(0x36, 2); } set { this.SetValue(0x36, 2, value); } }
         public ushort RunningTime { get { return (ushort)this.GetValue(0x38, 2); } set { this.SetValue(0x38, 2, value); } }
         public ushort WorkingTime { get { return (ushort)this.GetValue(0x3A, 2); } set { this.SetValue(0x3A, 2, value); } }
@@ -251,7 +251,7 @@ namespace B3MLib
             return Write(option, address, 1, new byte[] { id }.Concat(data).ToArray());
         }
 
-        public static byte[] SetPosision(byte option, byte id, short position, ushort time)
+        public static byte[] SetPosition(byte option, byte id, short position, ushort time)
         {
             return Packet(CommandTypes.Position, option, id, (byte)position, (byte)(position >> 8), (byte)time, (byte)(time >> 8));
         }

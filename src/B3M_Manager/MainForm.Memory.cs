@@ -64,7 +64,7 @@ namespace B3M_Manager
             this.desVelNumericUpDownEx.Value = b3m.DesiredVelocity;
             this.desVelNumericUpDownEx.DoEvent = true;
             this.curVelNumericUpDownEx.Value = b3m.CurrentVelocity;
-            this.prevVelNumericUpDownEx.Value = b3m.PreviousVeloicity;
+            this.prevVelNumericUpDownEx.Value = b3m.PreviousVelocity;
             this.desTimeNumericUpDownEx.Value = b3m.DesiredTime;
             this.curTimeNumericUpDownEx.Value = b3m.RunningTime;
             this.workTimeNumericUpDownEx.Value = b3m.WorkingTime;

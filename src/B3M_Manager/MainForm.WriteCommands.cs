@@ -35,7 +35,7 @@ namespace B3M_Manager
             }
             else
             {
-                tempList.Bytes = B3MLib.B3MLib.SetPosision(GetOption(), b3m.ID, b3m.DesiredPosition, (UInt16)desTimeNumericUpDownEx.Value);
+                tempList.Bytes = B3MLib.B3MLib.SetPosition(GetOption(), b3m.ID, b3m.DesiredPosition, (UInt16)desTimeNumericUpDownEx.Value);
                 byte[] dataBytes = new byte[7];
                 short dpos;
 
@@ -106,7 +106,7 @@ namespace B3M_Manager
 
         private void prevVelNumericUpDownEx_ValueChanged(object sender, TNumericValueEventArgs e)
         {
-            this.b3m.PreviousVeloicity = (short)this.prevVelNumericUpDownEx.Value;
+            this.b3m.PreviousVelocity = (short)this.prevVelNumericUpDownEx.Value;
         }
         #endregion
 
@@ -495,7 +495,7 @@ namespace B3M_Manager
             }
         }
         #endregion
-        #region Callibration
+        #region Calibration
         private void offsetListView_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (offsetListView.SelectedIndices.Count == 0) return;
