@@ -13,7 +13,7 @@ namespace Microsoft.VisualBasic.FileIO
         Delimited,
     }
 
-    public class TextFieldParser
+    public class TextFieldParser : System.IDisposable
     {
         private readonly Queue<string> lines;
         private string[] delimiters = new string[0];
@@ -59,6 +59,13 @@ namespace Microsoft.VisualBasic.FileIO
             }
             fields.Add(field.ToString());
             return fields.ToArray();
+        }
+
+        /// <summary>
+        /// Nothing to release: the file was read whole and closed when the parser was made.
+        /// </summary>
+        public void Dispose()
+        {
         }
     }
 }

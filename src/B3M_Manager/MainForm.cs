@@ -371,29 +371,31 @@ namespace B3M_Manager
 			dlg.Filter = "Calibration File (*.csv)|*.csv";
 			if (dlg.ShowDialog() == DialogResult.OK)
 			{
-				Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(dlg.FileName, Encoding.GetEncoding("Shift_JIS"));
-				parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
-
-				parser.SetDelimiters(new string[] { "," });
-				int line = 0;
-				while (!parser.EndOfData)
+				using (Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(dlg.FileName, Encoding.GetEncoding("Shift_JIS")))
 				{
-					string[] data = parser.ReadFields();
-					if (line == 0)
+					parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
+
+					parser.SetDelimiters(new string[] { "," });
+					int line = 0;
+					while (!parser.EndOfData)
 					{
-						if (data.Length == 2)
+						string[] data = parser.ReadFields();
+						if (line == 0)
 						{
-							offsetCenterNumericUpDownEx.Value = int.Parse(data[1]);
+							if (data.Length == 2)
+							{
+								offsetCenterNumericUpDownEx.Value = int.Parse(data[1]);
+							}
 						}
-					}
-					else if (line <= this.offsetListView.Items.Count)
-					{
-						if (data.Length == 2)
+						else if (line <= this.offsetListView.Items.Count)
 						{
-							offsetListView.Items[line - 1].SubItems[1].Text = data[1];
+							if (data.Length == 2)
+							{
+								offsetListView.Items[line - 1].SubItems[1].Text = data[1];
+							}
 						}
+						line++;
 					}
-					line++;
 				}
 			}
 		}
