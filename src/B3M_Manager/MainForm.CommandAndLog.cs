@@ -84,7 +84,7 @@ namespace B3M_Manager
                             B3MLib.B3MLib.Synchronize(this.serialPort, txbytes.Bytes); // receive and check in the routine
                         }
                     }
-                    catch { }
+                    catch { this.statusLabel.Text = "Wrong command format in \"Command\" entry."; }
                     break;
 
                 case B3MLib.B3MLib.CommandTypes.Load:
